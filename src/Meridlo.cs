@@ -1,0 +1,12 @@
+using System.Data.Linq.Mapping;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Media.Media3D;
+
+namespace MetrologSW
+{
+    [Table(Name = "MERIDLO")]
+    public partial class Meridlo
+    {    }
+}

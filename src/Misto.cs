@@ -1,0 +1,11 @@
+using System.Data.Linq.Mapping;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using System.Windows.Media.Media3D;
+
+namespace MetrologSW
+{
+    [Table(Name = "MISTO")]
+    public partial class Misto { }
+}
