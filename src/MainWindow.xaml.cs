@@ -13,10 +13,7 @@ namespace MetrologSW
     /// </summary>
     public partial class MainWindow : Window
     {
-        public MainWindow()
-        {
-            InitializeComponent();
-        }
+        private Pager ePager = new Pager();
 
         /// <summary>
         /// The query is deferred and runs against the shared Databaze.dc when the grid enumerates
