@@ -45,17 +45,25 @@ namespace MetrologSW
         /// <summary>
         /// The database name matches the Database attribute on DataClasses1DataContext. SQL Server
         /// rejects CREATE DATABASE if that database already exists, and the SqlException reaches
-        /// the caller.
+        /// the caller. The database does not exist yet, so the connection goes to master; the
+        /// tables are then created in the new database from metrology_db.sql beside the program.
         /// </summary>
         public static void CreateDatabase()
         {
-            using (var con = new SqlConnection(connectionString))
+            var builder = new SqlConnectionStringBuilder(connectionString) { InitialCatalog = "master" };
+            using (var con = new SqlConnection(builder.ConnectionString))
             {
                 con.Open();
                 var command = con.CreateCommand();
                 command.CommandText = "CREATE DATABASE metrology_db";
                 command.ExecuteNonQuery();
+                con.ChangeDatabase("metrology_db");
+                command.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "metrology_db.sql"));
+                command.ExecuteNonQuery();
             }
+            // The failed open in IsDatabaseCreate leaves its pool in an error state that would
+            // fail the next connection on the same string at once.
+            SqlConnection.ClearAllPools();
         }
 
         /// <summary>

@@ -28,6 +28,8 @@ namespace MetrologSW
                     try
                     {
                         Databaze.CreateDatabase();
+                        dc = Databaze.dc;
+                        DataContext = dc;
                     }
                     catch (Exception ex)
                     {
