@@ -101,14 +101,14 @@ namespace MetrologSW
             cbKalibroval.ItemsSource = kal;
             if (cbKalibroval.Items.Count > 0)
             {
-                // A record without calibration leaves the contact box unselected.
-                if (ev.Kalibrace1 != null)
+                // A record without calibration, or a calibration without contact, leaves the
+                // contact box unselected.
+                if (ev.Kalibrace1 != null && ev.Kalibrace1.Kontakt != null)
                 {
                     var id = from x in kal
                              where x.Id == ev.Kalibrace1.Kontakt.Id
                              select x;
-                    // First throws if the calibration's contact is not in the list, and Kontakt
-                    // being null throws before that.
+                    // First throws if the calibration's contact is not in the list.
                     cbKalibroval.SelectedItem = id.First();
                 }
             }
@@ -142,14 +142,18 @@ namespace MetrologSW
             ev.Uzivatel1 = (Uzivatel)boxUzivatel.SelectedItem;
             ev.Misto1 = (Misto)boxMisto.SelectedItem;
 
-            // These lines assume Kalibrace1 is set; a record without calibration throws a
-            // NullReferenceException here.
+            // A record without calibration gets a new one from the calibration fields.
+            if (ev.Kalibrace1 == null)
+                ev.Kalibrace1 = new Kalibrace();
             ev.Kalibrace1.KalibList = boxKalList.Text;
             // Unparsable date text clears the date instead of keeping the old value.
             ev.Kalibrace1.Datum = DateTime.TryParse(boxDatKal.Text, out DateTime dt) ? dt : (DateTime?)null;
             ev.Kalibrace1.Stav = pbStav.Value;
             ev.Kalibrace1.Kontakt = (Kontakt)cbKalibroval.SelectedItem;
 
+            // A new record is inserted once, and its new calibration with it.
+            if (ev.Id == 0)
+                dc.Evidence.InsertOnSubmit(ev);
             // Submits every pending change in the shared context, not only this record.
             dc.SubmitChanges();
             // Setting DialogResult closes the window, so the following Close call in Zavrit does

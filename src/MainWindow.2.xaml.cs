@@ -181,8 +181,8 @@ namespace MetrologSW
 
         private void _kalibrace_Click(object sender, RoutedEventArgs e)
         {
-            // A null record opens an empty card; Save then dereferences Kalibrace1 on a new
-            // Evidence.
+            // A null record opens an empty card; Save stores it as a new record with its
+            // calibration.
             Karta win = new Karta(null, dc);
             win.ShowDialog();
         }

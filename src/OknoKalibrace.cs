@@ -63,10 +63,11 @@ namespace MetrologSW {
             if (result == MessageBoxResult.Yes) {
                 if (k == null) {
                     var tmp = new Kalibrace() {
-                        Evidence = ev.Kalibrace1.Evidence,
                         KalibList = boxKalList.Text,
                         Datum = dtKalibroval.SelectedDate
                     };
+                    // The new calibration becomes the calibration of the card's record.
+                    ev.Kalibrace1 = tmp;
                     dc.Kalibrace.InsertOnSubmit(tmp);
 
                 }
