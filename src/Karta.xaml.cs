@@ -34,7 +34,10 @@ namespace MetrologSW
                     throw new FormatException("Špatný formát vstupního souboru.\nPožadovaný je typu 'Evidence'.");
             }
             else
+            {
                 ev = new Evidence();
+                DataContext = ev;
+            }
 
             GetForm();
         }

@@ -52,8 +52,8 @@ namespace MetrologSW {
         }
 
         private void bUpravitKalibroval_Click(object sender, RoutedEventArgs e) {
-            // Assumes ev.Kalibrace1 is set; a null there throws here.
-            OknoKontakt ok = new OknoKontakt(ev.Kalibrace1.Kontakt, dc);
+            // Without a calibration the contact window opens empty, for a new contact.
+            OknoKontakt ok = new OknoKontakt(ev.Kalibrace1?.Kontakt, dc);
             ok.ShowDialog();
         }
 
@@ -64,7 +64,8 @@ namespace MetrologSW {
                 if (k == null) {
                     var tmp = new Kalibrace() {
                         KalibList = boxKalList.Text,
-                        Datum = dtKalibroval.SelectedDate
+                        Datum = dtKalibroval.SelectedDate,
+                        Stav = Double.TryParse(boxStav.Text, out Double stav) ? stav : (Double?)null
                     };
                     // The new calibration becomes the calibration of the card's record.
                     ev.Kalibrace1 = tmp;
