@@ -202,6 +202,22 @@ namespace MetrologSW
             Zavrit(sender);
         }
 
+        /// <summary>
+        /// A card closed without Save, by Zrušit or by the window's close button, reads its stored
+        /// record and calibration back from the database, so the edits that the bindings made
+        /// there are not written by a later submit of the shared context.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            if (DialogResult != true && ev.Id != 0)
+            {
+                dc.Refresh(System.Data.Linq.RefreshMode.OverwriteCurrentValues, ev);
+                if (ev.Kalibrace1 != null)
+                    dc.Refresh(System.Data.Linq.RefreshMode.OverwriteCurrentValues, ev.Kalibrace1);
+            }
+            base.OnClosed(e);
+        }
+
         private void btnPridatMeridlo_Click(object sender, RoutedEventArgs e)
         {
             OknoMeridlo win = new OknoMeridlo(null, dc);
@@ -248,6 +264,7 @@ namespace MetrologSW
         {
             OknoUzivatel win = new OknoUzivatel((Uzivatel)boxUzivatel.SelectedItem, dc);
             win.ShowDialog();
+            GetForm();
         }
 
         private void btnUpravitMisto_Click(object sender, RoutedEventArgs e)

@@ -38,6 +38,9 @@ namespace MetrologSW {
                     };
                     dc.Meridlo.InsertOnSubmit(tmp); 
                 } else {
+                    m.Nazev = boxNazev.Text.Trim();
+                    m.Obor = boxObor.Text.Trim();
+                    m.Jednotky = boxJednotky.Text.Trim();
                     m.KalPerioda = ConvertStringToDouble(boxPerioda.Text);
                     m.RozsahMin = ConvertStringToDouble(boxRozsahMin.Text);
                     m.RozsahMax = ConvertStringToDouble(boxRozsahMax.Text);

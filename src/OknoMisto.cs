@@ -54,8 +54,10 @@ namespace MetrologSW {
                         dc.Misto.InsertOnSubmit(mi);
                     }
                     dc.SubmitChanges();
+                    Close();
+                } else {
+                    MessageBox.Show("Vyplňte středisko i umístění.", "Upozornění", MessageBoxButton.OK, MessageBoxImage.Warning);
                 }
-                Close();
             } else if (result == MessageBoxResult.No) {
                 Close();
             }
@@ -68,9 +70,8 @@ namespace MetrologSW {
         }
 
         private bool Validace() {
-            // Checks the raw text; Umísteni is trimmed only when saved, so "  " passes and is
-            // stored empty.
-            return (boxUmisteni.Text != "" && !string.IsNullOrEmpty(boxStredisko.Text)) ? true : false;
+            // Umísteni is trimmed when saved, so it is checked trimmed; text of spaces alone fails.
+            return (boxUmisteni.Text.Trim() != "" && !string.IsNullOrWhiteSpace(boxStredisko.Text)) ? true : false;
         }
     }
 }
