@@ -78,28 +78,35 @@ namespace MetrologSW
                 throw new FileNotFoundException("Soubor se nepodařilo nalézt.", umistesniSouboru);
             }
             Mouse.OverrideCursor = Cursors.Wait;
-            // Encoding.Default is the same encoding ExportCSV writes with, so exported files read
-            // back unchanged.
-            using (var sr = new StreamReader(umistesniSouboru, Encoding.Default))
+            try
             {
-                string line;
-                while ((line = sr.ReadLine()) != null)
+                // Encoding.Default is the same encoding ExportCSV writes with, so exported files read
+                // back unchanged.
+                using (var sr = new StreamReader(umistesniSouboru, Encoding.Default))
                 {
-                    string[] a = line.Split(';');
-                    // This skips the header line that ExportCSV writes, so an exported file can be
-                    // imported again.
-                    if (a[0] == "EvCislo")
-                        continue;
-                    else
+                    string line;
+                    while ((line = sr.ReadLine()) != null)
                     {
-                        GetEvidence(a);
-                        // Each row is committed on its own, so rows before a failing line stay
-                        // stored.
-                        dc.SubmitChanges();
+                        string[] a = line.Split(';');
+                        // This skips the header line that ExportCSV writes, so an exported file can be
+                        // imported again.
+                        if (a[0] == "EvCislo")
+                            continue;
+                        else
+                        {
+                            GetEvidence(a);
+                            // Each row is committed on its own, so rows before a failing line stay
+                            // stored.
+                            dc.SubmitChanges();
+                        }
                     }
                 }
             }
-            Mouse.OverrideCursor = Cursors.Arrow;
+            finally
+            {
+                // The wait cursor ends also when a row fails.
+                Mouse.OverrideCursor = Cursors.Arrow;
+            }
         }
 
         /// <summary>
@@ -323,7 +330,7 @@ namespace MetrologSW
             ka.Datum = System.DateTime.TryParse(line[21], out date) ? date : System.DateTime.MaxValue;
             ka.Stav = double.TryParse(line[22], out d) ? d : 0;
             ka.Kalibroval = GetKontakt(line);
-            if (dc.Kalibrace.Where(x => x == ka).Count() == 0)
+            if (dc.Kalibrace.Where(x => x.KalibList == ka.KalibList && x.Datum == ka.Datum && x.Stav == ka.Stav && x.Kalibroval == ka.Kalibroval).Count() == 0)
             {
 
                 dc.Kalibrace.InsertOnSubmit(ka);
@@ -331,7 +338,7 @@ namespace MetrologSW
                 return ka.Id;
             }
             else
-                return dc.Kalibrace.Where(x => x == ka).First().Id;
+                return dc.Kalibrace.Where(x => x.KalibList == ka.KalibList && x.Datum == ka.Datum && x.Stav == ka.Stav && x.Kalibroval == ka.Kalibroval).First().Id;
         }
         /// <summary>
         /// All eight contact fields must match exactly for an existing contact to be reused. Any

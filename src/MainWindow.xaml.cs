@@ -139,12 +139,20 @@ namespace MetrologSW
             dialog.FileName = "Document";
             dialog.DefaultExt = ".csv";
             dialog.Filter = "text documents |*.csv";
-            // Exceptions from Databaze.ImportCSV, such as a short row, are not caught here. The
-            // grid is refreshed only after a successful import.
+            // An error from Databaze.ImportCSV, such as a short row, is shown instead of ending the
+            // program. The grid is refreshed only after a successful import.
             if (dialog.ShowDialog() == true)
             {
-                Databaze.ImportCSV(dialog.FileName);
-                UpdateDataGrid();
+                try
+                {
+                    Databaze.ImportCSV(dialog.FileName);
+                    UpdateDataGrid();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show($"Nepodařilo se importovat soubor.\n{ex.Message}",
+                        "Chyba", MessageBoxButton.OK, MessageBoxImage.Error);
+                }
             }
         }
         /// <summary>
@@ -160,8 +168,18 @@ namespace MetrologSW
             dialog.Filter = "text documents |*.csv";
             if (dialog.ShowDialog() == true)
             {
-                Databaze.ExportCSV(dialog.FileName);
-                UpdateDataGrid();
+                // A record without its instrument, place, user, calibration or contact fails the
+                // export; the error is shown instead of ending the program.
+                try
+                {
+                    Databaze.ExportCSV(dialog.FileName);
+                    UpdateDataGrid();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show($"Nepodařilo se exportovat evidenci.\n{ex.Message}",
+                        "Chyba", MessageBoxButton.OK, MessageBoxImage.Error);
+                }
             }
         }
 
