@@ -264,7 +264,7 @@ namespace MetrologSW
 
 		public override string ToString()
         {
-			if (this.Umísteni != "")
+			if (!string.IsNullOrEmpty(this.Umísteni))
 				return String.Format("{0} ({1})", this.Umísteni, this.Stredisko);
 			else
 				return this.Stredisko;
@@ -410,7 +410,7 @@ namespace MetrologSW
 
     public override string ToString()
     {
-		if (this.Prijmeni != "" && this.Jmeno != "")
+		if (this.Prijmeni != "" && !string.IsNullOrEmpty(this.Jmeno))
 			return string.Format("{0}, {1}", this.Prijmeni, this.Jmeno);
 		else if (this.Prijmeni != "")
 			return this.Prijmeni;
@@ -1019,7 +1019,7 @@ namespace MetrologSW
 			Evidence ev = this.Evidence.FirstOrDefault();
 			if (this.Datum == null || ev == null || ev.Meridlo1 == null || ev.Meridlo1.KalPerioda == null)
 				return "";
-			return this.Datum.Value.AddYears((int)ev.Meridlo1.KalPerioda.Value).ToShortDateString();
+			return this.Datum.Value.AddMonths((int)(ev.Meridlo1.KalPerioda.Value * 12)).ToShortDateString();
 		}
 		
 		public Kalibrace()

@@ -22,24 +22,24 @@ namespace MetrologSW
                 switch (((System.Windows.Controls.MenuItem)sender).Name)
                 {
                     case "_ok":
-                        // Strict comparison, so an entry due exactly today matches neither this
-                        // filter nor "_prosle". The period is cast to int, so 1.5 years counts as
-                        // 1.
-                        evi = from x in dc.Evidence where x.Kalibrace1.Datum.Value.AddYears((int)x.Meridlo1.KalPerioda.Value) > DateTime.Today select x;
+                        // An entry due exactly today is still valid today, and overdue ("_prosle")
+                        // from tomorrow. The period in years is counted in whole months, so 1.5
+                        // years is 18 months.
+                        evi = from x in dc.Evidence where x.Kalibrace1.Datum.Value.AddMonths((int)(x.Meridlo1.KalPerioda.Value * 12)) >= DateTime.Today select x;
                         break;
                     case "_prosle":
-                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddYears((int)x.Meridlo1.KalPerioda.Value) < DateTime.Today) select x;
+                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddMonths((int)(x.Meridlo1.KalPerioda.Value * 12)) < DateTime.Today) select x;
                         break;
                     case "_projde1":
                         // There is no lower bound, so entries already overdue are listed too;
                         // "_projde2" and "_projde3" behave the same.
-                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddYears((int)x.Meridlo1.KalPerioda.Value) < DateTime.Today.AddMonths(1)) select x;
+                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddMonths((int)(x.Meridlo1.KalPerioda.Value * 12)) < DateTime.Today.AddMonths(1)) select x;
                         break;
                     case "_projde2":
-                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddYears((int)x.Meridlo1.KalPerioda.Value) < DateTime.Today.AddMonths(2)) select x;
+                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddMonths((int)(x.Meridlo1.KalPerioda.Value * 12)) < DateTime.Today.AddMonths(2)) select x;
                         break;
                     case "_projde3":
-                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddYears((int)x.Meridlo1.KalPerioda.Value) < DateTime.Today.AddMonths(3)) select x;
+                        evi = from x in dc.Evidence where (x.Kalibrace1.Datum.Value.AddMonths((int)(x.Meridlo1.KalPerioda.Value * 12)) < DateTime.Today.AddMonths(3)) select x;
                         break;
                     default:
                         evi = dc.Evidence;

@@ -1,4 +1,5 @@
 using System;
+using System.Data.Linq;
 using MetrologSW;
 using Xunit;
 
@@ -28,7 +29,7 @@ namespace MetrologSW.Tests
         }
 
         [Fact]
-        public void KonecKalibraceJeDatumPlusCeleRokyPeriody()
+        public void KonecKalibraceJeDatumPlusPeriodaVMesicich()
         {
             var kalibrace = new Kalibrace { Datum = new DateTime(2020, 3, 15) };
             Assert.Equal("", kalibrace.ToString());
@@ -36,7 +37,7 @@ namespace MetrologSW.Tests
             var meridlo = NoveMeridlo();
             meridlo.KalPerioda = 2.5;
             new Evidence { Meridlo1 = meridlo, Kalibrace1 = kalibrace };
-            Assert.Equal(new DateTime(2022, 3, 15).ToShortDateString(), kalibrace.ToString());
+            Assert.Equal(new DateTime(2022, 9, 15).ToShortDateString(), kalibrace.ToString());
 
             meridlo.KalPerioda = null;
             Assert.Equal("", kalibrace.ToString());
@@ -78,6 +79,30 @@ namespace MetrologSW.Tests
             Assert.True(new Misto { Stredisko = "S1", Umísteni = "Sklad" }.Equals(new Misto { Stredisko = "S1", Umísteni = "Sklad" }));
             Assert.False(new Misto { Stredisko = "S1", Umísteni = "Sklad" }.Equals(new Misto { Stredisko = "S2", Umísteni = "Sklad" }));
             Assert.False(new Misto().Equals(NoveMeridlo()));
+        }
+
+        [Fact]
+        public void UpraveneMeridloAMistoZustavajiSvymRadkem()
+        {
+            // The data context finds the rows it tracks through their Equals and GetHashCode, so an
+            // edit must update the edited row, also where another row has the same values.
+            var dc = new DataClasses1DataContext("Data Source=localhost");
+            var meridlo = NoveMeridlo();
+            meridlo.Id = 1;
+            var stejneMeridlo = NoveMeridlo();
+            stejneMeridlo.Id = 2;
+            var stejneMisto = new Misto { Id = 2, Stredisko = "S1", Umísteni = "Sklad" };
+            dc.Evidence.Attach(new Evidence { Id = 1, Meridlo1 = meridlo, Misto1 = new Misto { Id = 1, Stredisko = "S1", Umísteni = "Sklad" } });
+            dc.Evidence.Attach(new Evidence { Id = 2, Meridlo1 = stejneMeridlo, Misto1 = stejneMisto });
+
+            stejneMeridlo.Nazev = "Mikrometr";
+            stejneMisto.Umísteni = "Dílna";
+
+            ChangeSet zmeny = dc.GetChangeSet();
+            Assert.Empty(zmeny.Inserts);
+            Assert.Equal(2, zmeny.Updates.Count);
+            Assert.Contains(stejneMeridlo, zmeny.Updates);
+            Assert.Contains(stejneMisto, zmeny.Updates);
         }
     }
 }
