@@ -71,18 +71,18 @@ namespace MetrologSW
         /// ';'-separated fields in the order ExportCSV writes them, or an IndexOutOfRangeException
         /// is thrown. No quoting is handled, so a value containing ';' shifts every later column.
         /// </summary>
-        public static void ImportCSV(string umistesniSouboru)
+        public static void ImportCSV(string umisteniSouboru)
         {
-            if (!File.Exists(umistesniSouboru))
+            if (!File.Exists(umisteniSouboru))
             {
-                throw new FileNotFoundException("Soubor se nepodařilo nalézt.", umistesniSouboru);
+                throw new FileNotFoundException("Soubor se nepodařilo nalézt.", umisteniSouboru);
             }
             Mouse.OverrideCursor = Cursors.Wait;
             try
             {
                 // Encoding.Default is the same encoding ExportCSV writes with, so exported files read
                 // back unchanged.
-                using (var sr = new StreamReader(umistesniSouboru, Encoding.Default))
+                using (var sr = new StreamReader(umisteniSouboru, Encoding.Default))
                 {
                     string line;
                     while ((line = sr.ReadLine()) != null)
@@ -113,13 +113,13 @@ namespace MetrologSW
         /// Overwrites the file. It writes one header and then one line per Evidence row, with 31
         /// fields in the order GetEvidence reads them. Null values become empty fields.
         /// </summary>
-        public static void ExportCSV(string umistenisouboru)
+        public static void ExportCSV(string umisteniSouboru)
         {
 
             // Dates and numbers are formatted in the current culture, and ImportCSV parses them in
             // the current culture, so a round trip needs the same culture. The ';' separator does
             // not clash with a decimal comma.
-            using (var sw = new StreamWriter(umistenisouboru, false, Encoding.Default))
+            using (var sw = new StreamWriter(umisteniSouboru, false, Encoding.Default))
             {
                 string line = "";
 

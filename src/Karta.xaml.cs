@@ -108,11 +108,11 @@ namespace MetrologSW
                 // contact box unselected.
                 if (ev.Kalibrace1 != null && ev.Kalibrace1.Kontakt != null)
                 {
-                    var id = from x in kal
-                             where x.Id == ev.Kalibrace1.Kontakt.Id
-                             select x;
+                    var kontakt = from x in kal
+                                  where x.Id == ev.Kalibrace1.Kontakt.Id
+                                  select x;
                     // First throws if the calibration's contact is not in the list.
-                    cbKalibroval.SelectedItem = id.First();
+                    cbKalibroval.SelectedItem = kontakt.First();
                 }
             }
         }

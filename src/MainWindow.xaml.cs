@@ -23,19 +23,19 @@ namespace MetrologSW
         private void UpdateDataGrid()
         {
             //nastavení propojení tabulek (joins)
-            var indent = from s in Databaze.dc.Evidence
-                         where s.EvCislo != null
-                         select new
-                         {
-                             Evidence1 = s,
-                             Meridlo1 = s.Meridlo1,
-                             Misto1 = s.Misto1,
-                             Uzivatel1 = s.Uzivatel1,
-                             Kalibrace1 = s.Kalibrace1
-                         };
+            var evidence = from s in Databaze.dc.Evidence
+                           where s.EvCislo != null
+                           select new
+                           {
+                               Evidence1 = s,
+                               Meridlo1 = s.Meridlo1,
+                               Misto1 = s.Misto1,
+                               Uzivatel1 = s.Uzivatel1,
+                               Kalibrace1 = s.Kalibrace1
+                           };
             //načtení dat do ramčíku
             ePager.PageSize = 10;
-            ePager.DataSource = indent;
+            ePager.DataSource = evidence;
             PageSetup();
         }
         /// <summary>
