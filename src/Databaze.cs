@@ -36,7 +36,7 @@ namespace MetrologSW
                     con.Open();
                     return true;
                 }
-                catch (SqlException ex)
+                catch (SqlException)
                 {
                     return false;
                 }

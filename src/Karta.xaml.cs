@@ -25,9 +25,8 @@ namespace MetrologSW
                 {
                     DataContext = evidence;
                     ev = (Evidence)evidence;
-                    oldEv = new Evidence();
                     // Both fields point at the same tracked entity, so edits through ev also show
-                    // through oldEv; the Evidence created just above is discarded at once.
+                    // through oldEv.
                     oldEv = ev;
                 }
                 else

@@ -48,8 +48,8 @@ namespace MetrologSW {
                     // The selection, not m, decides between insert and plain submit.
                     if (cbMisto.SelectedItem == null) {
                         var mi = new Misto() {
-                            Stredisko = boxStredisko.Text.ToString(),
-                            Umísteni = boxUmisteni.Text.ToString().Trim()
+                            Stredisko = boxStredisko.Text,
+                            Umísteni = boxUmisteni.Text.Trim()
                         };
                         dc.Misto.InsertOnSubmit(mi);
                     }
@@ -71,7 +71,7 @@ namespace MetrologSW {
 
         private bool Validace() {
             // Umísteni is trimmed when saved, so it is checked trimmed; text of spaces alone fails.
-            return (boxUmisteni.Text.Trim() != "" && !string.IsNullOrWhiteSpace(boxStredisko.Text)) ? true : false;
+            return boxUmisteni.Text.Trim() != "" && !string.IsNullOrWhiteSpace(boxStredisko.Text);
         }
     }
 }
